@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace RalleTro.QRParser
+{
+    public class ILVItem
+    {
+        public string ID { get; set; }
+        public int Length { get; set; }
+        public string Value { get; set; }
+
+        public List<ILVItem> SubItems { get; set; }
+
+
+        public override string ToString()
+        {
+            string Result = string.Empty;
+            if (SubItems != null && SubItems.Count > 0)
+            {
+                foreach (ILVItem subItem in SubItems)
+                {
+                    Value += subItem.ID + subItem.Length.ToString("D2") + subItem.Value;
+                }
+                Length = Value.Length;
+            }
+            Result = ID + Length.ToString("D2") + Value;
+            return Result;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RalleTro.QRParser
+{
+    public class MVisaAccountInformation
+    {
+        public string PAN { get; set; }
+    }
+}
