@@ -16,6 +16,7 @@ namespace RalleTro.QRParser
             string Result = string.Empty;
             if (SubItems != null && SubItems.Count > 0)
             {
+                Value = string.Empty;
                 foreach (ILVItem subItem in SubItems)
                 {
                     Value += subItem.ID + subItem.Length.ToString("D2") + subItem.Value;

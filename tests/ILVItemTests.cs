@@ -25,6 +25,7 @@ namespace RalleTro.QRParser.Tests
             Assert.Equal("26130002AB0103CDE", item.ToString());
             Assert.Equal("0002AB0103CDE", item.Value);
             Assert.Equal(13, item.Length);
+            Assert.Equal("26130002AB0103CDE", item.ToString());
         }
     }
 }
