@@ -19,7 +19,7 @@ namespace RalleTro.QRParser
                 Value = string.Empty;
                 foreach (ILVItem subItem in SubItems)
                 {
-                    Value += subItem.ID + subItem.Length.ToString("D2") + subItem.Value;
+                    Value += subItem.ToString();
                 }
                 Length = Value.Length;
             }

@@ -20,12 +20,13 @@ namespace RalleTro.QRParser.Tests
             ILVItem item = new ILVItem { ID = "26", SubItems = new List<ILVItem>
             {
                 new ILVItem { ID = "00", Length = 2, Value = "AB" },
-                new ILVItem { ID = "01", Length = 3, Value = "CDE" }
+                new ILVItem { ID = "01", Length = 3, Value = "CDE" },
+                new ILVItem { ID = "02", SubItems = new List<ILVItem> { new ILVItem { ID = "00", Length = 1, Value = "F" } } }
             } };
-            Assert.Equal("26130002AB0103CDE", item.ToString());
-            Assert.Equal("0002AB0103CDE", item.Value);
-            Assert.Equal(13, item.Length);
-            Assert.Equal("26130002AB0103CDE", item.ToString());
+            Assert.Equal("26220002AB0103CDE02050001F", item.ToString());
+            Assert.Equal("0002AB0103CDE02050001F", item.Value);
+            Assert.Equal(22, item.Length);
+            Assert.Equal("26220002AB0103CDE02050001F", item.ToString());
         }
     }
 }
