@@ -13,7 +13,6 @@ namespace RalleTro.QRParser
 
         public override string ToString()
         {
-            string Result = string.Empty;
             if (SubItems != null && SubItems.Count > 0)
             {
                 Value = string.Empty;
@@ -23,8 +22,7 @@ namespace RalleTro.QRParser
                 }
                 Length = Value.Length;
             }
-            Result = ID + Length.ToString("D2") + Value;
-            return Result;
+            return ID + Length.ToString("D2") + Value;
         }
     }
 }
